@@ -19,7 +19,7 @@ namespace My.Reading.DesignPatterns.AbstractFactory
             {
                 // Each room has all four sides set by CreateMaze, so GetSide never returns an
                 // unset side here and the calls below stay valid.
-                Room room = maze1.RoomNo(i);
+                Room room = maze1.RoomNo(i + 1);
 
                 Console.Write("I am room No.{0}. ",room.RoomNo);
                 room.ShowSelfInformation();
@@ -41,7 +41,7 @@ namespace My.Reading.DesignPatterns.AbstractFactory
             Console.WriteLine("There are {0} rooms in the enchanted maze.\n", maze2.Count);
             for (int i = 0; i < maze2.Count; i++)
             {
-                Room room = maze2.RoomNo(i);
+                Room room = maze2.RoomNo(i + 1);
 
                 Console.Write("I am room No.{0}. ", room.RoomNo);
                 room.ShowSelfInformation();
