@@ -13,24 +13,24 @@ namespace My.Reading.DesignPatterns.MazeGame
         {
             Maze maze = new Maze();
 
-            Room ro1 = new Room(1);
-            Room ro2 = new Room(2);
+            Room r1 = new Room(1);
+            Room r2 = new Room(2);
 
             // The same Door instance is set on both rooms so they stay joined through one object.
-            Door the_door = new Door(ro1, ro2);
+            Door theDoor = new Door(r1, r2);
 
-            maze.AddRoom(ro1);
-            maze.AddRoom(ro2);
+            maze.AddRoom(r1);
+            maze.AddRoom(r2);
 
-            ro1.SetSide(Direction.North, new Wall());
-            ro1.SetSide(Direction.East, the_door);
-            ro1.SetSide(Direction.South, new Wall());
-            ro1.SetSide(Direction.West, new Wall());
+            r1.SetSide(Direction.North, new Wall());
+            r1.SetSide(Direction.East, theDoor);
+            r1.SetSide(Direction.South, new Wall());
+            r1.SetSide(Direction.West, new Wall());
 
-            ro2.SetSide(Direction.North, new Wall());
-            ro2.SetSide(Direction.East, new Wall());
-            ro2.SetSide(Direction.South, new Wall());
-            ro2.SetSide(Direction.West, the_door);
+            r2.SetSide(Direction.North, new Wall());
+            r2.SetSide(Direction.East, new Wall());
+            r2.SetSide(Direction.South, new Wall());
+            r2.SetSide(Direction.West, theDoor);
 
             return (maze);
         }
