@@ -18,8 +18,7 @@ namespace My.Reading.DesignPatterns.AbstractFactory.Properties {
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(_resMgr, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("My.Reading.DesignPatterns.AbstractFactory.Properties.Resources", typeof(Resources).Assembly);
-                    _resMgr = temp;
+                    _resMgr = new global::System.Resources.ResourceManager("My.Reading.DesignPatterns.AbstractFactory.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return _resMgr;
             }

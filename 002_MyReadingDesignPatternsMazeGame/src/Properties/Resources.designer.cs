@@ -24,8 +24,7 @@ namespace My.Reading.DesignPatterns.MazeGame.Properties {
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(null, _resMgr)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("My.Reading.DesignPatterns.MazeGame.Properties.Resources", typeof(Resources).Assembly);
-                    _resMgr = temp;
+                    _resMgr = new global::System.Resources.ResourceManager("My.Reading.DesignPatterns.MazeGame.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return _resMgr;
             }
